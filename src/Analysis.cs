@@ -72,7 +72,8 @@ namespace Aardvark
             try
             {
                 // Unparsable input returns 0.0, the same as a real zero-length reading.
-                return Math.Round(Double.Parse(inches) * 2.540000);
+                // For example, 3.9 inches gives 9.9 cm, rounded to one decimal.
+                return Math.Round(Double.Parse(inches) * 2.540000, 1);
             }
             catch
             {

@@ -541,8 +541,9 @@ namespace Aardvark
             }
             catch { }
 
-            // An exception from this write is not caught here.
-            dsLocations.WriteXml(AppSettings.DataDirectory + "\\Locations.xml");
+            // An exception from this write is not caught here. The schema is written too, so the
+            // empty first table and the int columns survive the next read.
+            dsLocations.WriteXml(AppSettings.DataDirectory + "\\Locations.xml", XmlWriteMode.WriteSchema);
         }
 
     #region object event handlers

@@ -208,6 +208,15 @@ namespace Aardvark
                 return isTemperature ? analysis.Convert_C_to_F(metricValue).ToString("0.#") + " º F" : analysis.Convert_CM_to_Inches(metricValue).ToString("0.#") + " inches";
         }
 
+        /// <summary>
+        /// The unit choice takes effect at once here, and FormLocation reads it too.
+        /// </summary>
+        private void rbMetric_CheckedChanged(object sender, EventArgs e)
+        {
+            AppSettings.UseMetric = rbMetric.Checked;
+            ShowSiteDetails();
+        }
+
         private void btnAddLocation_Click(object sender, EventArgs e)
         {
             OpenLocationForm(new FormLocation(true, "", AppSettings.LoadLocationsFromXml()));
@@ -273,9 +282,6 @@ namespace Aardvark
         {
         }
 
-        private void rbMetric_CheckedChanged(object sender, EventArgs e)
-        {
-        }
 
         private void btnExport_Click(object sender, EventArgs e)
         {

@@ -779,12 +779,8 @@ namespace Aardvark
             latitude = latDegrees + (latMinutes/60.0) + (latSeconds/3600.0);
             longitude = lonDegrees + (lonMinutes/60.0) + (lonSeconds/3600.0);
 
-            // A flag of 1 makes the result negative. DecimalDegreesToMinSec sets the flag to 1 for
-            // negative values, so the two methods pair up.
-            if (latitudeNS == 1)
-                latitude = -latitude;
-            if (longitudeEW == 1)
-                longitude = -longitude;
+            // The results are magnitudes. The sign lives only in the flags, and AddSitesToDS applies
+            // it when the site is stored.
         }
 
         public void DecimalDegreesToMinSec()
@@ -794,10 +790,12 @@ namespace Aardvark
             latitudeNS = (latitude < 0)?1:latitudeNS;
             longitudeEW = (longitude < 0) ? 1 : longitudeEW;
 
-            // From here on the coordinate fields hold magnitudes and the sign lives only in the
-            // flags. strLatitude and strLongitude are not updated, so they keep the signed text.
+            // From here on the coordinate fields and their text hold magnitudes and the sign lives
+            // only in the flags.
             latitude = Math.Abs(latitude);
             longitude = Math.Abs(longitude);
+            strLatitude = latitude.ToString();
+            strLongitude = longitude.ToString();
 
             latDegrees = (int)Math.Floor(latitude);
             // Seconds are rounded as one total before splitting into minutes and seconds. For
