@@ -805,7 +805,7 @@ namespace Aardvark
             this.dgvReport.Size = new System.Drawing.Size(430, 410);
             this.dgvReport.TabIndex = 69;
             this.dgvReport.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvReport_CellValueChanged);
-            this.dgvReport.CurrentCellDirtyStateChanged += new System.EventHandler(this.dgvReport_CurrentCellDirtyStateChanged);
+            this.dgvReport.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvReport_CellContentClick);
             // 
             // zgcReadings
             // 

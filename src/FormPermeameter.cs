@@ -159,6 +159,7 @@ namespace Aardvark
             Location location = SelectedLocation();
             site = (location != null && cbSite.SelectedIndex >= 0) ? location.Sites[cbSite.SelectedIndex + 1] : null;
             ShowSiteDetails();
+            LoadReadings();
         }
 
         /// <summary>
@@ -252,6 +253,40 @@ namespace Aardvark
 
         private void btnStart_Click(object sender, EventArgs e)
         {
+            if (site == null)
+            {
+                MessageBox.Show("Please select the site of the test.", "Start Test", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            int interval = AppSettings.StringToInt(tbInterval.Text);
+            if (interval < 1)
+            {
+                MessageBox.Show("Please enter a reading interval of at least 1 second.", "Start Test", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                tbInterval.Focus();
+                return;
+            }
+            if (AppSettings.StringToInt(tbFlowRateIntervals.Text) < 1)
+            {
+                MessageBox.Show("Please enter at least 1 consecutive reading for steady state.", "Start Test", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                tbFlowRateIntervals.Focus();
+                return;
+            }
+            if (dgvReport.Rows.Count > 1 && MessageBox.Show("Readings have been taken at this site. Starting a new test replaces them." + Environment.NewLine + "Do you want to continue?", "Start Test", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                return;
+
+            dgvReport.Rows.Clear();
+            Stopwatch.Start();
+            Reading reading = new Reading();
+            reading.ReadingTime = Stopwatch.StartTime.ToLongTimeString();
+            AddReadingRow(reading, false, 0);
+
+            tmrReadings.Interval = interval * 1000;
+            tmrReadings.Start();
+            btnStart.Enabled = false;
+            btnStop.Enabled = true;
+            // The operator types each reading straight into the grid.
+            dgvReport.Focus();
+            ReadingsChanged();
         }
 
         private void btnStop_Click(object sender, EventArgs e)
@@ -266,22 +301,262 @@ namespace Aardvark
             btnStop.Enabled = false;
         }
 
+        /// <summary>
+        /// Each tick adds a row for the next reading, which the operator types in.
+        /// </summary>
         private void tmrReadings_Tick(object sender, EventArgs e)
         {
+            Stopwatch.Stop();
+            Reading reading = new Reading();
+            reading.ReadingTime = Stopwatch.EndTime.ToLongTimeString();
+            AddReadingRow(reading, false, Stopwatch.GetTime().TotalSeconds);
+            ReadingsChanged();
         }
 
-        private void dgvReport_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+        /// <summary>
+        /// Columns: 0 time, 1 reading, 2 elapsed, 3 water used, 4 flow rate, 5 change, 6 total
+        /// used, 7 ignore, 8 elapsed seconds, 9 used in the result.
+        /// </summary>
+        private void AddReadingRow(Reading reading, bool hasValue, double seconds)
         {
+            isCalculating = true;
+            int r = dgvReport.Rows.Add(reading.ReadingTime, hasValue ? reading.ReadingValue.ToString() : null, null, null, null, null, null, reading.IsIgnore, seconds, 0);
+            isCalculating = false;
+            if (dgvReport.Visible)
+                dgvReport.CurrentCell = dgvReport[1, r];
+        }
+
+        /// <summary>
+        /// The Ignore box commits at once, so the results are recomputed as soon as it is ticked.
+        /// </summary>
+        private void dgvReport_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex == 7)
+                dgvReport.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
         private void dgvReport_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            if (isCalculating || e.RowIndex < 0)
+                return;
+            DataGridViewRow row = dgvReport.Rows[e.RowIndex];
+            if (row.IsNewRow)
+            {
+                // Mono reports a value typed into the new row before it has added the row, so the
+                // value is handled again once the grid is done.
+                if (sender != null)
+                    BeginInvoke(new DataGridViewCellEventHandler(dgvReport_CellValueChanged), null, e);
+                return;
+            }
+            if (row.Cells[0].Value == null)
+            {
+                // A value typed into the grid's new row is a reading taken at that moment.
+                if (Stopwatch.StartTime == DateTime.MinValue)
+                    Stopwatch.Start();
+                Stopwatch.Stop();
+                isCalculating = true;
+                row.Cells[0].Value = Stopwatch.EndTime.ToLongTimeString();
+                row.Cells[7].Value = row.Cells[7].Value is bool && (bool)row.Cells[7].Value;
+                row.Cells[8].Value = Stopwatch.GetTime().TotalSeconds;
+                isCalculating = false;
+            }
+            ReadingsChanged();
         }
 
         private void Results_Changed(object sender, EventArgs e)
         {
+            if (!isCalculating)
+                Recalculate();
         }
 
+        private void ReadingsChanged()
+        {
+            Recalculate();
+            SaveReadings();
+        }
+
+        /// <summary>
+        /// Reads one grid row back as a Reading. A row whose value is missing or not a number
+        /// has no value.
+        /// </summary>
+        private static Reading ReadingFromRow(DataGridViewRow row, out bool hasValue)
+        {
+            Reading reading = new Reading();
+            reading.ReadingTime = row.Cells[0].Value == null ? "" : row.Cells[0].Value.ToString();
+            double value = 0;
+            hasValue = row.Cells[1].Value != null && double.TryParse(row.Cells[1].Value.ToString(), out value);
+            reading.ReadingValue = value;
+            reading.IsIgnore = row.Cells[7].Value is bool && (bool)row.Cells[7].Value;
+            return reading;
+        }
+
+        private static double RowSeconds(DataGridViewRow row)
+        {
+            return row.Cells[8].Value == null ? 0 : Convert.ToDouble(row.Cells[8].Value);
+        }
+
+        /// <summary>
+        /// Fills the computed columns and the results. A counted reading has a value and is not
+        /// ignored. The results come from the last N counted readings that have a flow rate, and
+        /// steady state is reached when each of them changed by no more than the percentage.
+        /// </summary>
+        private void Recalculate()
+        {
+            isCalculating = true;
+            List<DataGridViewRow> flowRows = new List<DataGridViewRow>();
+            List<double> flows = new List<double>();
+            List<double> changes = new List<double>();
+            PointPairList readingPoints = new PointPairList();
+            PointPairList flowPoints = new PointPairList();
+            bool isFirst = true;
+            double firstValue = 0, previousValue = 0, previousSeconds = 0, previousFlow = double.NaN;
+
+            foreach (DataGridViewRow row in dgvReport.Rows)
+            {
+                if (row.IsNewRow)
+                    continue;
+                double seconds = RowSeconds(row);
+                row.Cells[2].Value = (seconds / 60.0).ToString("0.0") + " min";
+                for (int c = 3; c <= 6; c++)
+                    row.Cells[c].Value = null;
+                row.Cells[9].Value = 0;
+
+                bool hasValue;
+                Reading reading = ReadingFromRow(row, out hasValue);
+                if (!hasValue || reading.IsIgnore)
+                    continue;
+                readingPoints.Add(seconds / 60.0, reading.ReadingValue);
+
+                if (isFirst)
+                {
+                    firstValue = reading.ReadingValue;
+                    isFirst = false;
+                }
+                else if (seconds > previousSeconds)
+                {
+                    double used = Math.Abs(previousValue - reading.ReadingValue);
+                    double flow = used / ((seconds - previousSeconds) / 60.0);
+                    row.Cells[3].Value = used.ToString("0.0");
+                    row.Cells[4].Value = flow.ToString("0.00");
+                    double change = double.NaN;
+                    if (!double.IsNaN(previousFlow) && previousFlow != 0)
+                    {
+                        change = (flow - previousFlow) / previousFlow * 100.0;
+                        row.Cells[5].Value = change.ToString("0.0");
+                    }
+                    previousFlow = flow;
+                    flowRows.Add(row);
+                    flows.Add(flow);
+                    changes.Add(change);
+                    flowPoints.Add(seconds / 60.0, flow);
+                }
+                row.Cells[6].Value = Math.Abs(firstValue - reading.ReadingValue).ToString("0.0");
+                previousValue = reading.ReadingValue;
+                previousSeconds = seconds;
+            }
+
+            int intervals = AppSettings.StringToInt(tbFlowRateIntervals.Text);
+            int percent = AppSettings.StringToInt(tbFlowRatePercent.Text);
+            int count = Math.Max(0, Math.Min(intervals, flowRows.Count));
+            bool isSteady = intervals >= 1 && flowRows.Count >= intervals;
+            double total = 0;
+            for (int i = flowRows.Count - count; i < flowRows.Count; i++)
+            {
+                flowRows[i].Cells[9].Value = 1;
+                total += flows[i];
+                // An unknown change (NaN) fails the comparison, so it is never steady.
+                isSteady = isSteady && Math.Abs(changes[i]) <= percent;
+            }
+            isCalculating = false;
+
+            ShowResults(count > 0 ? total / count / 60.0 : double.NaN, isSteady);
+            DrawGraph(zgcReadings, "Reservoir Reading", "Reading (ml)", readingPoints);
+            DrawGraph(zgcFlowRate, "Flow Rate", "Flow Rate (ml/min)", flowPoints);
+        }
+
+        /// <summary>
+        /// The mean flow is in ml/sec. K is calculated in cm/sec and shown in the chosen units.
+        /// </summary>
+        private void ShowResults(double meanFlow, bool isSteady)
+        {
+            if (site == null || double.IsNaN(meanFlow))
+            {
+                lblFlowRate.Text = lblAdjustedFlowRate.Text = lblPercolationRate.Text = lblK.Text = "";
+                lblSteadyState.Text = "";
+                return;
+            }
+            site.FlowRate = meanFlow;
+            AppSettings.KsatMethod = cbKfsMethod.SelectedIndex;
+            site.CalculateK();
+            lblFlowRate.Text = site.FlowRate.ToString("0.0000");
+            lblAdjustedFlowRate.Text = site.AdjFlowRate.ToString("0.0000");
+            lblPercolationRate.Text = site.PercolationRate.ToString("0.00");
+            lblK.Text = (site.KSat * lengthPerCm[Math.Max(cbUnitsLength.SelectedIndex, 0)] * secondsPerTime[Math.Max(cbUnitsTime.SelectedIndex, 0)]).ToString("0.000E+00");
+            lblSteadyState.Text = isSteady ? "Steady state reached" : "Steady state not reached";
+            if (isSteady && cbAutoStop.Checked && tmrReadings.Enabled)
+                StopTest();
+        }
+
+        private static void DrawGraph(ZedGraphControl graph, string title, string yTitle, PointPairList points)
+        {
+            GraphPane pane = graph.GraphPane;
+            pane.CurveList.Clear();
+            pane.Title.Text = title;
+            pane.XAxis.Title.Text = "Elapsed (min)";
+            pane.YAxis.Title.Text = yTitle;
+            pane.Legend.IsVisible = false;
+            pane.AddCurve(yTitle, points, Color.Blue, SymbolType.Circle);
+            graph.AxisChange();
+            graph.Invalidate();
+        }
+
+        /// <summary>
+        /// The site's readings file keeps each reading's time text, value, Ignore flag and elapsed
+        /// seconds.
+        /// </summary>
+        private void SaveReadings()
+        {
+            if (site == null || dgvReport.Rows.Count < 2)
+                return;
+            DataTable dt = new DataTable("Reading");
+            dt.Columns.Add("ReadingTime", typeof(string));
+            dt.Columns.Add("ReadingValue", typeof(double));
+            dt.Columns.Add("IsIgnore", typeof(bool));
+            dt.Columns.Add("Seconds", typeof(double));
+            foreach (DataGridViewRow row in dgvReport.Rows)
+            {
+                if (row.IsNewRow)
+                    continue;
+                bool hasValue;
+                Reading reading = ReadingFromRow(row, out hasValue);
+                dt.Rows.Add(reading.ReadingTime, hasValue ? (object)reading.ReadingValue : DBNull.Value, reading.IsIgnore, RowSeconds(row));
+            }
+            dt.WriteXml(AppSettings.AutoReadingFilename("Perm", cbLocation.Text, site.SiteName), XmlWriteMode.WriteSchema);
+            site.ReadingsSaved = true;
+        }
+
+        private void LoadReadings()
+        {
+            isCalculating = true;
+            dgvReport.Rows.Clear();
+            isCalculating = false;
+            string filename = site == null ? "" : AppSettings.AutoReadingFilename("Perm", cbLocation.Text, site.SiteName);
+            if (File.Exists(filename))
+            {
+                DataTable dt = new DataTable();
+                dt.ReadXml(filename);
+                foreach (DataRow dr in dt.Rows)
+                {
+                    Reading reading = new Reading();
+                    reading.ReadingTime = dr[0].ToString();
+                    reading.ReadingValue = dr[1] == DBNull.Value ? 0 : (double)dr[1];
+                    reading.IsIgnore = (bool)dr[2];
+                    AddReadingRow(reading, dr[1] != DBNull.Value, (double)dr[3]);
+                }
+                site.ReadingsSaved = true;
+            }
+            Recalculate();
+        }
 
         private void btnExport_Click(object sender, EventArgs e)
         {
