@@ -558,8 +558,31 @@ namespace Aardvark
             Recalculate();
         }
 
+        /// <summary>
+        /// The checked graphs are saved for ExcelExport, which skips a missing file, so an
+        /// unchecked graph's file is deleted.
+        /// </summary>
         private void btnExport_Click(object sender, EventArgs e)
         {
+            SaveGraph(zgcReadings, cbGraph1.Checked, 1);
+            SaveGraph(zgcFlowRate, cbGraph2.Checked, 2);
+            ExcelExport export = new ExcelExport();
+            export.DgvReport = dgvReport;
+            export.ExportToExcel(this);
+        }
+
+        private static void SaveGraph(ZedGraphControl graph, bool isChecked, int graphNumber)
+        {
+            string filename = AppSettings.GraphFilename(graphNumber);
+            if (!isChecked)
+            {
+                File.Delete(filename);
+                return;
+            }
+            // Written through a stream, so that Mono maps the backslash path as it does for files.
+            using (Image image = graph.GraphPane.GetImage())
+            using (FileStream fs = File.Create(filename))
+                image.Save(fs, ImageFormat.Jpeg);
         }
 
     #endregion test

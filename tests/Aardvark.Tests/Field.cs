@@ -63,6 +63,7 @@ namespace Aardvark.Tests
                 Ui.Get<ComboBox>(f, "cboEW").SelectedIndex = 1;
                 Measure(f, "10", "50", "20", "300", "20");
                 Check(f, "rbSoilType3");
+                Set(f, "tbNotes", "Near the fence");
                 Click(f, "btnAddSite");
                 Set(f, "tbSiteName", "Pit B");
                 Check(f, "rbDecimalDegrees");

@@ -26,7 +26,7 @@ namespace Aardvark.Tests
         /// Starts a test at Pit A of North Field and takes the readings, each tick 5 s after the
         /// last: the stopwatch's start is moved back 5 s before each tick.
         /// </summary>
-        static FormPermeameter RunTest(Action<FormPermeameter, int> afterEach = null)
+        internal static FormPermeameter RunTest(Action<FormPermeameter, int> afterEach = null)
         {
             FormPermeameter main = Field.AddNorthField();
             main.tbInterval.Text = "5";
@@ -51,7 +51,7 @@ namespace Aardvark.Tests
             return main;
         }
 
-        static string Cell(FormPermeameter main, int column, int row)
+        internal static string Cell(FormPermeameter main, int column, int row)
         {
             object v = main.dgvReport[column, row].Value;
             return v == null ? null : v.ToString();
