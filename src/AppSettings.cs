@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using Microsoft.Win32;
 using System.Security.AccessControl;
+using System.Security.Principal;
 
 namespace Aardvark
 {
@@ -270,8 +271,13 @@ namespace Aardvark
                 // The key is opened or created under the current user. This access rule grants
                 // that user create, delete, enumerate, notify, query, read-permission and set
                 // rights. CreateSubKey applies the rule only when it creates the key; an existing
-                // key keeps its own security.
-                rs.AddAccessRule(new RegistryAccessRule(userID, RegistryRights.CreateSubKey | RegistryRights.Delete | RegistryRights.EnumerateSubKeys | RegistryRights.Notify | RegistryRights.QueryValues | RegistryRights.ReadPermissions | RegistryRights.SetValue, InheritanceFlags.None, PropagationFlags.None, AccessControlType.Allow));
+                // key keeps its own security. Where the account can't be mapped (Mono maps only
+                // well-known accounts), the key is opened without the rule.
+                try
+                {
+                    rs.AddAccessRule(new RegistryAccessRule(userID, RegistryRights.CreateSubKey | RegistryRights.Delete | RegistryRights.EnumerateSubKeys | RegistryRights.Notify | RegistryRights.QueryValues | RegistryRights.ReadPermissions | RegistryRights.SetValue, InheritanceFlags.None, PropagationFlags.None, AccessControlType.Allow));
+                }
+                catch (IdentityNotMappedException) { }
                 RegistryKey rkLocalMachineSoftware = Registry.CurrentUser.CreateSubKey(@"Software\RIIAF", RegistryKeyPermissionCheck.Default, rs);
 
                 // Flags are stored as the strings "T"/"F". Any other value reads as false.
@@ -296,18 +302,16 @@ namespace Aardvark
                 windowState = rkLocalMachineSoftware.GetValue("WindowState").ToString();
                 formHeight = StringToInt(rkLocalMachineSoftware.GetValue("Height").ToString());
                 formWidth = StringToInt(rkLocalMachineSoftware.GetValue("Width").ToString());
-                
-
-                // Runs only when every read above succeeded, so a failed load leaves both sizes at
-                // 0.
-                if (formHeight < 480) formHeight = 480; //keep the unit from majorly truncating stored settings
-                if (formWidth < 800) formWidth = 800; //keep the unit from majorly truncating stored settings
-
             }
             catch
             {
                 //this will not work if the user profile is read only or roaming ... so fail quietly
             }
+
+            // Runs whatever the load did, so a first run or a failed load still gets the minimum
+            // sizes.
+            if (formHeight < 480) formHeight = 480; //keep the unit from majorly truncating stored settings
+            if (formWidth < 800) formWidth = 800; //keep the unit from majorly truncating stored settings
 
         }
 
@@ -321,7 +325,11 @@ namespace Aardvark
             {
                 string userID = Environment.UserDomainName + "\\" + Environment.UserName;
                 RegistrySecurity rs = new RegistrySecurity();
-                rs.AddAccessRule(new RegistryAccessRule(userID, RegistryRights.CreateSubKey | RegistryRights.Delete | RegistryRights.EnumerateSubKeys | RegistryRights.Notify | RegistryRights.QueryValues | RegistryRights.ReadPermissions | RegistryRights.SetValue, InheritanceFlags.None, PropagationFlags.None, AccessControlType.Allow));
+                try
+                {
+                    rs.AddAccessRule(new RegistryAccessRule(userID, RegistryRights.CreateSubKey | RegistryRights.Delete | RegistryRights.EnumerateSubKeys | RegistryRights.Notify | RegistryRights.QueryValues | RegistryRights.ReadPermissions | RegistryRights.SetValue, InheritanceFlags.None, PropagationFlags.None, AccessControlType.Allow));
+                }
+                catch (IdentityNotMappedException) { }
                 RegistryKey rkLocalMachineSoftware = Registry.CurrentUser.CreateSubKey(@"Software\RIIAF", RegistryKeyPermissionCheck.Default, rs);
                 // These value names must match the ones LoadFromRegistry reads. Renaming one makes
                 // the next load fail at that value.

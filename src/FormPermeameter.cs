@@ -61,13 +61,50 @@ namespace Aardvark
         /// </summary>
         internal void LoadForm()
         {
+            AppSettings.LoadFromRegistry();
+            this.Size = new Size(AppSettings.FormWidth, AppSettings.FormHeight);
+            if (AppSettings.WindowState == FormWindowState.Maximized.ToString())
+                this.WindowState = FormWindowState.Maximized;
+            rbMetric.Checked = AppSettings.UseMetric;
+            rbImperial.Checked = !AppSettings.UseMetric;
+            // A setting that was never saved reads as 0 and keeps the window's default.
+            if (AppSettings.PermInterval > 0)
+                tbInterval.Text = AppSettings.PermInterval.ToString();
+            if (AppSettings.PermSteadyStatePercent > 0)
+                tbFlowRatePercent.Text = AppSettings.PermSteadyStatePercent.ToString();
+            if (AppSettings.PermSteadyStateIntervals > 0)
+                tbFlowRateIntervals.Text = AppSettings.PermSteadyStateIntervals.ToString();
+            cbAutoStop.Checked = AppSettings.PermAutoStop;
+            tbNotes.Text = AppSettings.PermNotes;
+            if (AppSettings.KsatMethod >= 0 && AppSettings.KsatMethod < cbKfsMethod.Items.Count)
+                cbKfsMethod.SelectedIndex = AppSettings.KsatMethod;
+
             LoadLocations(AppSettings.PermLocation);
             isLoaded = true;
         }
 
+        /// <summary>
+        /// Only a window that passed the licence check saves, so one that the check closed can't
+        /// overwrite the user's preferences.
+        /// </summary>
         private void FormPermeameter_FormClosing(object sender, FormClosingEventArgs e)
         {
             StopTest();
+            if (!isLoaded)
+                return;
+            AppSettings.WindowState = (this.WindowState == FormWindowState.Maximized ? FormWindowState.Maximized : FormWindowState.Normal).ToString();
+            Rectangle bounds = this.WindowState == FormWindowState.Normal ? this.Bounds : this.RestoreBounds;
+            AppSettings.FormWidth = bounds.Width;
+            AppSettings.FormHeight = bounds.Height;
+            AppSettings.UseMetric = rbMetric.Checked;
+            AppSettings.PermInterval = AppSettings.StringToInt(tbInterval.Text);
+            AppSettings.PermSteadyStatePercent = AppSettings.StringToInt(tbFlowRatePercent.Text);
+            AppSettings.PermSteadyStateIntervals = AppSettings.StringToInt(tbFlowRateIntervals.Text);
+            AppSettings.PermAutoStop = cbAutoStop.Checked;
+            AppSettings.PermNotes = tbNotes.Text;
+            AppSettings.KsatMethod = cbKfsMethod.SelectedIndex;
+            AppSettings.PermLocation = SelectedLocation() == null ? "" : cbLocation.Text;
+            AppSettings.SaveToRegistry();
         }
 
     #region locations and sites

@@ -17,8 +17,9 @@ namespace Aardvark.Tests
         }
 
         [Fact]
-        public void MainWindowClosesAtTheLicenceMessage()
+        public void MainWindowClosesAtTheLicenceMessageAndSavesNothing()
         {
+            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(SettingsTests.Key, false);
             using (FormPermeameter form = new FormPermeameter())
             {
                 var texts = Ui.Answer(() => form.ShowDialog(), DialogResult.OK);
@@ -26,6 +27,8 @@ namespace Aardvark.Tests
                 Assert.False(form.Visible);
                 Assert.Empty(form.cbLocation.Items);
             }
+            // A window that the check closed saves no preferences.
+            Assert.Null(Microsoft.Win32.Registry.CurrentUser.OpenSubKey(SettingsTests.Key));
         }
 
         [Fact]
