@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using Microsoft.Win32;
 
 namespace Aardvark.Tests
 {
@@ -11,16 +12,32 @@ namespace Aardvark.Tests
     {
         public static string Data { get { return AppSettings.DataDirectory; } }
 
-        /// <summary>The shipped Locations.xml back in place, and no readings files.</summary>
+        public const string Key = @"Software\RIIAF";
+
+        /// <summary>
+        /// A first run: the shipped Locations.xml back in place, no readings files and no saved
+        /// preferences.
+        /// </summary>
         public static void Reset()
         {
             foreach (string f in Directory.GetFiles(Data, "*Readings_*.xml"))
                 File.Delete(f);
             File.Delete(Path.Combine(Data, "Locations.bak"));
             File.Copy(Path.Combine(Application.StartupPath, "Pristine", "Locations.xml"), Path.Combine(Data, "Locations.xml"), true);
-            AppSettings.UseMetric = true;
-            AppSettings.UseDegMinSec = true;
-            AppSettings.PermLocation = "";
+            Registry.CurrentUser.DeleteSubKeyTree(Key, false);
+            NewProcess();
+        }
+
+        /// <summary>What a new process starts with: the settings' first values.</summary>
+        public static void NewProcess()
+        {
+            AppSettings.FormWidth = AppSettings.FormHeight = 0;
+            AppSettings.WindowState = "";
+            AppSettings.UseMetric = AppSettings.UseDegMinSec = true;
+            AppSettings.PermInterval = AppSettings.PermSteadyStatePercent = AppSettings.PermSteadyStateIntervals = 0;
+            AppSettings.PermAutoStop = false;
+            AppSettings.PermNotes = AppSettings.PermLocation = "";
+            AppSettings.KsatMethod = 0;
         }
 
         public static void Set(Form f, string box, string text)

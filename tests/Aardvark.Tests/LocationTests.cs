@@ -111,7 +111,7 @@ namespace Aardvark.Tests
                     }
                 });
                 Assert.Equal(new[] { "Please enter a name for this location" }, texts);
-                Assert.Equal(1, main.cbLocation.Items.Count);
+                Assert.Single(main.cbLocation.Items);
 
                 texts = Ui.Answer(() => Ui.Invoke(main, "btnEditLocation_Click", main, EventArgs.Empty), DialogResult.OK);
                 Assert.Equal(new[] { "Please select the location that you want to edit." }, texts);

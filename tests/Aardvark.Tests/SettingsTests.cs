@@ -1,27 +1,12 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using Xunit;
 
 namespace Aardvark.Tests
 {
     public class SettingsTests
     {
-        internal const string Key = @"Software\RIIAF";
-
-        /// <summary>What a new process starts with: the settings' first values.</summary>
-        static void NewProcess()
-        {
-            AppSettings.FormWidth = AppSettings.FormHeight = 0;
-            AppSettings.WindowState = "";
-            AppSettings.UseMetric = AppSettings.UseDegMinSec = true;
-            AppSettings.PermInterval = AppSettings.PermSteadyStatePercent = AppSettings.PermSteadyStateIntervals = 0;
-            AppSettings.PermAutoStop = false;
-            AppSettings.PermNotes = AppSettings.PermLocation = "";
-            AppSettings.KsatMethod = 0;
-        }
-
         static void Close(FormPermeameter main)
         {
             Ui.Invoke(main, "FormPermeameter_FormClosing", main, new FormClosingEventArgs(CloseReason.UserClosing, false));
@@ -30,8 +15,6 @@ namespace Aardvark.Tests
         [Fact]
         public void FirstRunOpensAtTheMinimumSizeAndEveryPreferenceComesBack()
         {
-            Registry.CurrentUser.DeleteSubKeyTree(Key, false);
-            NewProcess();
             using (FormPermeameter main = Field.AddNorthField())
             {
                 Assert.Equal(new Size(800, 480), main.Size);
@@ -47,7 +30,7 @@ namespace Aardvark.Tests
                 Close(main);
             }
 
-            NewProcess();
+            Field.NewProcess();
             using (FormPermeameter main = new FormPermeameter())
             {
                 main.LoadForm();

@@ -19,7 +19,7 @@ namespace Aardvark.Tests
         [Fact]
         public void MainWindowClosesAtTheLicenceMessageAndSavesNothing()
         {
-            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(SettingsTests.Key, false);
+            Field.Reset();
             using (FormPermeameter form = new FormPermeameter())
             {
                 var texts = Ui.Answer(() => form.ShowDialog(), DialogResult.OK);
@@ -28,7 +28,7 @@ namespace Aardvark.Tests
                 Assert.Empty(form.cbLocation.Items);
             }
             // A window that the check closed saves no preferences.
-            Assert.Null(Microsoft.Win32.Registry.CurrentUser.OpenSubKey(SettingsTests.Key));
+            Assert.Null(Microsoft.Win32.Registry.CurrentUser.OpenSubKey(Field.Key));
         }
 
         [Fact]
