@@ -785,9 +785,6 @@ namespace Aardvark
             // dgvReport
             // 
             this.dgvReport.AllowUserToDeleteRows = false;
-            this.dgvReport.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
             this.dgvReport.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvReport.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.colTime,
@@ -809,7 +806,6 @@ namespace Aardvark
             // 
             // zgcReadings
             // 
-            this.zgcReadings.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.zgcReadings.Location = new System.Drawing.Point(340, 430);
             this.zgcReadings.Name = "zgcReadings";
             this.zgcReadings.Size = new System.Drawing.Size(370, 260);
@@ -817,7 +813,6 @@ namespace Aardvark
             // 
             // zgcFlowRate
             // 
-            this.zgcFlowRate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.zgcFlowRate.Location = new System.Drawing.Point(720, 430);
             this.zgcFlowRate.Name = "zgcFlowRate";
             this.zgcFlowRate.Size = new System.Drawing.Size(370, 260);
@@ -901,6 +896,7 @@ namespace Aardvark
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1100, 700);
             this.Controls.Add(this.zgcFlowRate);
             this.Controls.Add(this.zgcReadings);

@@ -162,7 +162,7 @@ namespace Aardvark.Tests
         }
 
         [Fact]
-        public void StartRefusesAMissingSiteAndBadIntervals()
+        public void StartRefusesAMissingSiteAndBadIntervalsAndAsksBeforeReplacingReadings()
         {
             Field.Reset();
             using (FormPermeameter main = new FormPermeameter())
@@ -181,8 +181,28 @@ namespace Aardvark.Tests
                     Assert.Single(texts);
                     Assert.Contains("at least 1", texts[0]);
                     Assert.False(IsRunning(main));
-                    Assert.Equal(1, main.dgvReport.Rows.Count);
+                    Assert.Single(main.dgvReport.Rows);
                 }
+
+                main.tbInterval.Text = "5";
+                main.tbFlowRateIntervals.Text = "3";
+                Ui.Invoke(main, "btnStart_Click", main, EventArgs.Empty);
+                main.dgvReport[1, 0].Value = "1000";
+                main.cbSite.SelectedIndex = 1;
+                Assert.False(IsRunning(main));
+                main.cbSite.SelectedIndex = 0;
+                Assert.Equal("1000", Cell(main, 1, 0));
+
+                // Starting again asks before the readings are replaced.
+                var asked = Ui.Answer(() => Ui.Invoke(main, "btnStart_Click", main, EventArgs.Empty), DialogResult.No);
+                Assert.Single(asked);
+                Assert.False(IsRunning(main));
+                Assert.Equal("1000", Cell(main, 1, 0));
+                Ui.Answer(() => Ui.Invoke(main, "btnStart_Click", main, EventArgs.Empty), DialogResult.Yes);
+                Assert.True(IsRunning(main));
+                Assert.Null(Cell(main, 1, 0));
+                Ui.Invoke(main, "btnStop_Click", main, EventArgs.Empty);
+                Assert.False(IsRunning(main));
             }
         }
     }
