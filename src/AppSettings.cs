@@ -302,6 +302,7 @@ namespace Aardvark
                 windowState = rkLocalMachineSoftware.GetValue("WindowState").ToString();
                 formHeight = StringToInt(rkLocalMachineSoftware.GetValue("Height").ToString());
                 formWidth = StringToInt(rkLocalMachineSoftware.GetValue("Width").ToString());
+                rkLocalMachineSoftware.Close();
             }
             catch
             {
@@ -350,7 +351,8 @@ namespace Aardvark
                 rkLocalMachineSoftware.SetValue("Height", formHeight);
                 rkLocalMachineSoftware.SetValue("Width", formWidth);
 
-                Registry.LocalMachine.Flush();
+                rkLocalMachineSoftware.Flush();
+                rkLocalMachineSoftware.Close();
             }
             catch
             {

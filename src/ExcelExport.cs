@@ -70,7 +70,15 @@ namespace Aardvark
             catch (Exception e)
             {
                 // Any failure during the export ends up here, including one raised partway through
-                // filling the sheet. Cells already written stay in the workbook.
+                // filling the sheet. The hidden Excel is quit, with the part-filled workbook closed
+                // unsaved, so that it is not left running out of sight.
+                if (xlApp != null)
+                {
+                    if (wb != null)
+                        wb.Close(false, misValue, misValue);
+                    xlApp.Quit();
+                    xlApp = null;
+                }
                 MessageBox.Show("An error occurred while attempting to export to Excel" + Environment.NewLine + e.Message, "Export Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
@@ -82,10 +90,10 @@ namespace Aardvark
         private bool OpenTemplate(string appDescr, string appName)
         {
             // The template is expected at DataDirectory\Excel\<appName>Template.xlsx, so
-            // "Permeameter" gives PermeameterTemplate.xlsx. The template file itself is opened, so
-            // saving the result under the same name changes the template.
+            // "Permeameter" gives PermeameterTemplate.xlsx. The template is opened read-only, so the
+            // result can't be saved over it under the same name.
             wb = xlApp.Workbooks.Open(AppSettings.DataDirectory + @"\Excel\" + appName + "Template.xlsx",
-                0, false, 5, "", "", false, Excel.XlPlatform.xlWindows, "", true, false, 0, true, false, false);
+                0, true, 5, "", "", false, Excel.XlPlatform.xlWindows, "", true, false, 0, true, false, false);
             if (wb != null)
             {
                 ws = (Excel.Worksheet)wb.Worksheets["Sheet1"]; //The name Sheet 1 is fixed
@@ -96,6 +104,7 @@ namespace Aardvark
                 // appDescr is used only in this message.
                 MessageBox.Show("The simplyDATA " + appDescr + " Excel template file could not be opened.", "Excel Export Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                this.xlApp.Quit();
                 this.xlApp = null;
                 return false;
             }
@@ -258,7 +267,7 @@ namespace Aardvark
                     }
 
                     if (included)
-                        ws.get_Range("I" + (35 + rws).ToString(), "O" + (35 + rws).ToString()).Interior.Color = Color.AntiqueWhite.ToArgb();
+                        ws.get_Range("I" + (35 + rws).ToString(), "O" + (35 + rws).ToString()).Interior.Color = ColorTranslator.ToOle(Color.AntiqueWhite);
                 }
                 catch { }
             }

@@ -942,6 +942,10 @@ namespace Aardvark
             rbSoilType4.Checked = soilCategory == 4;
 
             lblReadingsSaved.Visible = locationSites[tabNumber].ReadingsSaved;
+
+            // Filling the boxes above raised their TextChanged handlers, so the flags start again
+            // here and mark only what the user edits on this tab.
+            isDiameterChanged = isTempChanged = isDepthChanged = isHeightChanged = isGrndWtrChanged = false;
         }
 
         /// <summary>

@@ -2,7 +2,8 @@
 // program that does not run here, so this is not a rebuild of it: it holds only the members that
 // ExcelExport and FormGuelphLocation use. It opens a workbook file to learn its sheet names, keeps
 // every value, colour and picture written to a sheet, and, when the application is made visible,
-// prints them to standard output, which is how a user here sees an export.
+// prints them to standard output, which is how a user here sees an export. It prints "quit" when
+// the application quits, so a hidden Excel left running shows as a missing "quit".
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -46,6 +47,7 @@ namespace Microsoft.Office.Interop.Excel
 
         public void Quit()
         {
+            Console.WriteLine("quit");
             workbooks.Open_.Clear();
         }
     }
@@ -65,7 +67,7 @@ namespace Microsoft.Office.Interop.Excel
         {
             if (!File.Exists(Filename))
                 throw new COMException("'" + Filename + "' could not be found.");
-            Workbook wb = new Workbook(Filename, ReadSheetNames(Filename));
+            Workbook wb = new Workbook(Filename, ReadSheetNames(Filename), Equals(ReadOnly, true));
             Open_.Add(wb);
             return wb;
         }
@@ -89,10 +91,12 @@ namespace Microsoft.Office.Interop.Excel
     public class Workbook
     {
         private readonly string filename;
+        private readonly bool readOnly;
 
-        internal Workbook(string filename, IEnumerable<string> sheetNames)
+        internal Workbook(string filename, IEnumerable<string> sheetNames, bool readOnly)
         {
             this.filename = filename;
+            this.readOnly = readOnly;
             Worksheets = new Sheets(sheetNames);
         }
 
@@ -104,7 +108,7 @@ namespace Microsoft.Office.Interop.Excel
 
         internal void Print(TextWriter w)
         {
-            w.WriteLine("workbook\t" + filename);
+            w.WriteLine("workbook\t" + filename + (readOnly ? "\tread-only" : ""));
             foreach (Worksheet ws in Worksheets.All)
                 ws.Print(w);
         }

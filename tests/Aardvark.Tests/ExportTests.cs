@@ -40,6 +40,8 @@ namespace Aardvark.Tests
                 List<string> messages;
                 string[] printed = Export(main, out messages);
                 Assert.Empty(messages);
+                // The template is opened read-only, so a plain save in Excel can't overwrite it.
+                Assert.EndsWith("PermeameterTemplate.xlsx\tread-only", printed.Single(l => l.StartsWith("workbook\t")));
                 Assert.Equal(main.lblFlowRate.Text, Value(printed, "G12"));
                 Assert.Equal(main.lblAdjustedFlowRate.Text, Value(printed, "G13"));
                 Assert.Equal(main.lblPercolationRate.Text, Value(printed, "G14"));
@@ -83,7 +85,8 @@ namespace Aardvark.Tests
                 {
                     File.Move(template + ".away", template);
                 }
-                Assert.Empty(printed);
+                // The hidden Excel is quit, not left running.
+                Assert.Equal(new[] { "quit" }, printed);
                 Assert.Single(messages);
                 Assert.StartsWith("An error occurred while attempting to export to Excel", messages[0]);
             }

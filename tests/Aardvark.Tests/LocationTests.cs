@@ -41,12 +41,12 @@ namespace Aardvark.Tests
             }
         }
 
-        /// <summary>The stored coordinates of the two North Field sites.</summary>
-        private static double[] Stored()
+        /// <summary>The stored values of the two North Field sites in the given columns.</summary>
+        private static double[] Stored(params int[] columns)
         {
             DataSet ds = AppSettings.LoadLocationsFromXml();
             Assert.Equal("Location", ds.Tables[1].TableName);
-            return ds.Tables[2].Rows.Cast<DataRow>().SelectMany(r => new[] { (double)r[1], (double)r[2] }).ToArray();
+            return ds.Tables[2].Rows.Cast<DataRow>().SelectMany(r => columns.Select(c => (double)r[c])).ToArray();
         }
 
         private static void EditAndSave(FormPermeameter main, Action<Form> edit)
@@ -65,13 +65,23 @@ namespace Aardvark.Tests
         {
             using (FormPermeameter main = Field.AddNorthField())
             {
-                Assert.Equal(new[] { -45.5, -75.25, 43.25, 80.5 }, Stored());
+                Assert.Equal(new[] { -45.5, -75.25, 43.25, 80.5 }, Stored(1, 2));
                 foreach (bool degMinSec in new[] { true, false })
                 {
                     AppSettings.UseDegMinSec = degMinSec;
                     EditAndSave(main, f => Assert.Equal(1, Ui.Get<ComboBox>(f, "cboNS").SelectedIndex));
-                    Assert.Equal(new[] { -45.5, -75.25, 43.25, 80.5 }, Stored());
+                    Assert.Equal(new[] { -45.5, -75.25, 43.25, 80.5 }, Stored(1, 2));
                 }
+
+                // In inches, measurements that are only looked at, on either tab, keep their cm.
+                AppSettings.UseMetric = false;
+                EditAndSave(main, f =>
+                {
+                    Ui.Invoke(f, "lblSite2_Click", f, EventArgs.Empty);
+                    Ui.Invoke(f, "lblSite1_Click", f, EventArgs.Empty);
+                });
+                Assert.Equal(new[] { 10.0, 50, 20, 300, 20, 8, 60, 15, 100, 10 }, Stored(3, 4, 5, 6, 7));
+                AppSettings.UseMetric = true;
 
                 string pitA = AppSettings.AutoReadingFilename("Perm", "North Field", "Pit A");
                 string pitB = AppSettings.AutoReadingFilename("Perm", "North Field", "Pit B");
