@@ -12,14 +12,9 @@ namespace Aardvark.Tests
         static readonly string[] values = { "1000", "950", "901", "853", "600", "757", "709", "661" };
         const int ignoredRow = 4;
 
-        static T Get<T>(FormPermeameter main, string name)
-        {
-            return Ui.Get<T>(main, name);
-        }
-
         static bool IsRunning(FormPermeameter main)
         {
-            return Get<Timer>(main, "tmrReadings").Enabled;
+            return Ui.Get<Timer>(main, "tmrReadings").Enabled;
         }
 
         /// <summary>
@@ -32,7 +27,7 @@ namespace Aardvark.Tests
             main.tbInterval.Text = "5";
             main.tbFlowRatePercent.Text = "1";
             main.tbFlowRateIntervals.Text = "3";
-            Get<CheckBox>(main, "cbAutoStop").Checked = true;
+            Ui.Get<CheckBox>(main, "cbAutoStop").Checked = true;
             Ui.Invoke(main, "btnStart_Click", main, EventArgs.Empty);
             Assert.True(IsRunning(main));
             for (int r = 0; r < values.Length; r++)
