@@ -184,7 +184,7 @@ namespace Aardvark
         {
             // Returns 0 when parsing fails: null, empty, non-numeric or out of int range. A stored
             // 0 and a bad value therefore look the same to callers.
-            int returnValue = 0; ;
+            int returnValue = 0;
             try
             {
                 returnValue = int.Parse(strValue);
@@ -205,7 +205,7 @@ namespace Aardvark
         public const int Ksat_Calc_Glover = 1;
         public const int Ksat_Calc_Elrick = 2;
 
-        static int ksatMethod = (int)0;
+        static int ksatMethod = 0;
         public static int KsatMethod
         {
             get { return AppSettings.ksatMethod; }
@@ -278,31 +278,31 @@ namespace Aardvark
                     rs.AddAccessRule(new RegistryAccessRule(userID, RegistryRights.CreateSubKey | RegistryRights.Delete | RegistryRights.EnumerateSubKeys | RegistryRights.Notify | RegistryRights.QueryValues | RegistryRights.ReadPermissions | RegistryRights.SetValue, InheritanceFlags.None, PropagationFlags.None, AccessControlType.Allow));
                 }
                 catch (IdentityNotMappedException) { }
-                RegistryKey rkLocalMachineSoftware = Registry.CurrentUser.CreateSubKey(@"Software\RIIAF", RegistryKeyPermissionCheck.Default, rs);
+                RegistryKey rkCurrentUserSoftware = Registry.CurrentUser.CreateSubKey(@"Software\RIIAF", RegistryKeyPermissionCheck.Default, rs);
 
                 // Flags are stored as the strings "T"/"F". Any other value reads as false.
-                useMetric = rkLocalMachineSoftware.GetValue("UnitType").ToString() == "T";
-                useDegMinSec = rkLocalMachineSoftware.GetValue("LLFormat").ToString() == "T";
+                useMetric = rkCurrentUserSoftware.GetValue("UnitType").ToString() == "T";
+                useDegMinSec = rkCurrentUserSoftware.GetValue("LLFormat").ToString() == "T";
                 // A missing value makes GetValue return null, and ToString then throws. Every read
                 // after that one is skipped and keeps its current value, so the order of these
                 // lines decides which settings survive a partial key.
-                permFilename = rkLocalMachineSoftware.GetValue("PermFilename").ToString();
-                permLocation = rkLocalMachineSoftware.GetValue("PermLocation").ToString();
-                permSitesChecked = rkLocalMachineSoftware.GetValue("PermSitesChecked").ToString();
+                permFilename = rkCurrentUserSoftware.GetValue("PermFilename").ToString();
+                permLocation = rkCurrentUserSoftware.GetValue("PermLocation").ToString();
+                permSitesChecked = rkCurrentUserSoftware.GetValue("PermSitesChecked").ToString();
                 // Numbers are saved as DWORDs but read back through ToString and StringToInt, so
                 // an unparsable value becomes 0 instead of throwing.
-                permInterval = StringToInt(rkLocalMachineSoftware.GetValue("PermInterval").ToString());
-                permSteadyStatePercent = StringToInt(rkLocalMachineSoftware.GetValue("PermFlowRate").ToString());
-                permSteadyStateIntervals = StringToInt(rkLocalMachineSoftware.GetValue("PermIntervals").ToString());
-                permAutoStop = rkLocalMachineSoftware.GetValue("PermAutoStop").ToString() == "T";
-                permNotes = rkLocalMachineSoftware.GetValue("PermNotes").ToString();
+                permInterval = StringToInt(rkCurrentUserSoftware.GetValue("PermInterval").ToString());
+                permSteadyStatePercent = StringToInt(rkCurrentUserSoftware.GetValue("PermFlowRate").ToString());
+                permSteadyStateIntervals = StringToInt(rkCurrentUserSoftware.GetValue("PermIntervals").ToString());
+                permAutoStop = rkCurrentUserSoftware.GetValue("PermAutoStop").ToString() == "T";
+                permNotes = rkCurrentUserSoftware.GetValue("PermNotes").ToString();
                 // int.Parse throws on a non-numeric value, unlike StringToInt. That skips
                 // WindowState, Height, Width and the size minimums below.
-                ksatMethod = int.Parse(rkLocalMachineSoftware.GetValue("KsatMethod").ToString());
-                windowState = rkLocalMachineSoftware.GetValue("WindowState").ToString();
-                formHeight = StringToInt(rkLocalMachineSoftware.GetValue("Height").ToString());
-                formWidth = StringToInt(rkLocalMachineSoftware.GetValue("Width").ToString());
-                rkLocalMachineSoftware.Close();
+                ksatMethod = int.Parse(rkCurrentUserSoftware.GetValue("KsatMethod").ToString());
+                windowState = rkCurrentUserSoftware.GetValue("WindowState").ToString();
+                formHeight = StringToInt(rkCurrentUserSoftware.GetValue("Height").ToString());
+                formWidth = StringToInt(rkCurrentUserSoftware.GetValue("Width").ToString());
+                rkCurrentUserSoftware.Close();
             }
             catch
             {
@@ -331,28 +331,28 @@ namespace Aardvark
                     rs.AddAccessRule(new RegistryAccessRule(userID, RegistryRights.CreateSubKey | RegistryRights.Delete | RegistryRights.EnumerateSubKeys | RegistryRights.Notify | RegistryRights.QueryValues | RegistryRights.ReadPermissions | RegistryRights.SetValue, InheritanceFlags.None, PropagationFlags.None, AccessControlType.Allow));
                 }
                 catch (IdentityNotMappedException) { }
-                RegistryKey rkLocalMachineSoftware = Registry.CurrentUser.CreateSubKey(@"Software\RIIAF", RegistryKeyPermissionCheck.Default, rs);
+                RegistryKey rkCurrentUserSoftware = Registry.CurrentUser.CreateSubKey(@"Software\RIIAF", RegistryKeyPermissionCheck.Default, rs);
                 // These value names must match the ones LoadFromRegistry reads. Renaming one makes
                 // the next load fail at that value.
-                rkLocalMachineSoftware.SetValue("UnitType", useMetric ? "T" : "F");
-                rkLocalMachineSoftware.SetValue("LLFormat", useDegMinSec ? "T" : "F");
-                rkLocalMachineSoftware.SetValue("PermFilename", permFilename);
-                rkLocalMachineSoftware.SetValue("PermLocation", permLocation);
-                rkLocalMachineSoftware.SetValue("PermSitesChecked", permSitesChecked);
+                rkCurrentUserSoftware.SetValue("UnitType", useMetric ? "T" : "F");
+                rkCurrentUserSoftware.SetValue("LLFormat", useDegMinSec ? "T" : "F");
+                rkCurrentUserSoftware.SetValue("PermFilename", permFilename);
+                rkCurrentUserSoftware.SetValue("PermLocation", permLocation);
+                rkCurrentUserSoftware.SetValue("PermSitesChecked", permSitesChecked);
                 // The int overload of SetValue stores a DWORD. This is why these values must go
                 // through ToString and parsing when loaded.
-                rkLocalMachineSoftware.SetValue("PermInterval", permInterval);
-                rkLocalMachineSoftware.SetValue("PermFlowRate", permSteadyStatePercent);
-                rkLocalMachineSoftware.SetValue("PermIntervals", permSteadyStateIntervals);
-                rkLocalMachineSoftware.SetValue("PermAutoStop", permAutoStop ? "T" : "F");
-                rkLocalMachineSoftware.SetValue("PermNotes", permNotes);
-                rkLocalMachineSoftware.SetValue("KsatMethod", ksatMethod);
-                rkLocalMachineSoftware.SetValue("WindowState", windowState);
-                rkLocalMachineSoftware.SetValue("Height", formHeight);
-                rkLocalMachineSoftware.SetValue("Width", formWidth);
+                rkCurrentUserSoftware.SetValue("PermInterval", permInterval);
+                rkCurrentUserSoftware.SetValue("PermFlowRate", permSteadyStatePercent);
+                rkCurrentUserSoftware.SetValue("PermIntervals", permSteadyStateIntervals);
+                rkCurrentUserSoftware.SetValue("PermAutoStop", permAutoStop ? "T" : "F");
+                rkCurrentUserSoftware.SetValue("PermNotes", permNotes);
+                rkCurrentUserSoftware.SetValue("KsatMethod", ksatMethod);
+                rkCurrentUserSoftware.SetValue("WindowState", windowState);
+                rkCurrentUserSoftware.SetValue("Height", formHeight);
+                rkCurrentUserSoftware.SetValue("Width", formWidth);
 
-                rkLocalMachineSoftware.Flush();
-                rkLocalMachineSoftware.Close();
+                rkCurrentUserSoftware.Flush();
+                rkCurrentUserSoftware.Close();
             }
             catch
             {
