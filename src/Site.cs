@@ -863,7 +863,7 @@ namespace Aardvark
             kSat = 0.0;
 
             //http://en.wikipedia.org/wiki/Hydraulic_conductivity
-            if (AppSettings.KsatMethod == 0) //Glover Equation
+            if (AppSettings.KsatMethod == AppSettings.Ksat_Calc_EarthManual) //Glover Equation
             {
                 double heightOfWaterAboveTable = HeightOfWaterAboveTable;
                 // This is the ratio of the water depth above the table to the water height in the
@@ -882,7 +882,7 @@ namespace Aardvark
                 else
                     kSat = i * (Math.Log(S) / (S_P + ((S_P*S_P)/2.0)));
             }
-            else if (AppSettings.KsatMethod == 1) //Glover-Dumm Equation
+            else if (AppSettings.KsatMethod == AppSettings.Ksat_Calc_Glover) //Glover-Dumm Equation
             {
                 // For S = 4 the bracket is 2.0947 - 1.0308 + 0.25 ≈ 1.314, and that is then
                 // divided by E.
@@ -890,7 +890,7 @@ namespace Aardvark
                             E);
             }
 
-            else if (AppSettings.KsatMethod == 2) //Richard Method
+            else if (AppSettings.KsatMethod == AppSettings.Ksat_Calc_Elrick) //Richard Method
             {
                 double RVal = 0.0;
                 // This is indexed by SoilCategory - 1, so only categories 1 to 4 are accepted. Any

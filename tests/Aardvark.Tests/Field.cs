@@ -37,7 +37,7 @@ namespace Aardvark.Tests
             AppSettings.PermInterval = AppSettings.PermSteadyStatePercent = AppSettings.PermSteadyStateIntervals = 0;
             AppSettings.PermAutoStop = false;
             AppSettings.PermNotes = AppSettings.PermLocation = "";
-            AppSettings.KsatMethod = 0;
+            AppSettings.KsatMethod = AppSettings.Ksat_Calc_EarthManual;
         }
 
         public static void Set(Form f, string box, string text)
