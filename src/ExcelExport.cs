@@ -144,15 +144,15 @@ namespace Aardvark
                     // grid column keeps its treatment even when earlier columns are hidden.
                     string col = Convert.ToChar(72 + c1++).ToString(); //The columns in the Template start at I
 
-                    bool clearRange = false;
-                    bool showText = false;
+                    bool isTextColumn = false;
+                    bool isMinutesColumn = false;
                     bool containsDouble = false;
                     // Grid column 0 exports as text. Column 7 exports as "Yes" for a true flag and
                     // blank otherwise. Column 2 exports as a number after dropping its " min"
                     // suffix, and every other column as a number after dropping " ml".
-                    bool clearLocationSiteCols = c == 7;
-                    clearRange = (c == 0);
-                    showText = (c == 2);
+                    bool isYesColumn = c == 7;
+                    isTextColumn = (c == 0);
+                    isMinutesColumn = (c == 2);
 
                     containsDouble = (c != 0) && (c != 7);
 
@@ -161,7 +161,7 @@ namespace Aardvark
                         try
                         {
 
-                            if (clearRange)
+                            if (isTextColumn)
                             {
                                 try
                                 {
@@ -172,18 +172,18 @@ namespace Aardvark
                                     stringData[r, 0] = "";
                                 }
                             }
-                            else if (clearLocationSiteCols)
+                            else if (isYesColumn)
                             {
                                 try
                                 {
-                                    stringData[r, 0] = dgvReport[c, r].Value.ToString().ToUpper() == "TRUE" ? "Yes" : ""; //Clear Location and Site columns
+                                    stringData[r, 0] = dgvReport[c, r].Value.ToString().ToUpper() == "TRUE" ? "Yes" : "";
                                 }
                                 catch
                                 {
                                     stringData[r, 0] = "";
                                 }
                             }
-                            else if (showText)
+                            else if (isMinutesColumn)
                             {
                                 string st = dgvReport[c, r].Value.ToString(); //Export without the parenthetical elapsed time
                                 int pos = st.IndexOf(" min");
