@@ -75,7 +75,7 @@ namespace Aardvark.Tests
                 Assert.Equal(new[] { AppSettings.GraphFilename(1) }, printed.Where(l => l.StartsWith("picture\t")).Select(l => l.Split('\t')[1]));
                 Assert.False(File.Exists(AppSettings.GraphFilename(2)));
 
-                string template = Path.Combine(Field.Data, "Excel", "PermeameterTemplate.xlsx");
+                string template = Path.Combine(AppSettings.DataDirectory, "Excel", "PermeameterTemplate.xlsx");
                 File.Move(template, template + ".away");
                 try
                 {

@@ -10,8 +10,6 @@ namespace Aardvark.Tests
     /// </summary>
     static class Field
     {
-        public static string Data { get { return AppSettings.DataDirectory; } }
-
         public const string Key = @"Software\RIIAF";
 
         /// <summary>
@@ -20,10 +18,10 @@ namespace Aardvark.Tests
         /// </summary>
         public static void Reset()
         {
-            foreach (string f in Directory.GetFiles(Data, "*Readings_*.xml"))
+            foreach (string f in Directory.GetFiles(AppSettings.DataDirectory, "*Readings_*.xml"))
                 File.Delete(f);
-            File.Delete(Path.Combine(Data, "Locations.bak"));
-            File.Copy(Path.Combine(Application.StartupPath, "Pristine", "Locations.xml"), Path.Combine(Data, "Locations.xml"), true);
+            File.Delete(Path.Combine(AppSettings.DataDirectory, "Locations.bak"));
+            File.Copy(Path.Combine(Application.StartupPath, "Pristine", "Locations.xml"), Path.Combine(AppSettings.DataDirectory, "Locations.xml"), true);
             Registry.CurrentUser.DeleteSubKeyTree(Key, false);
             NewProcess();
         }
